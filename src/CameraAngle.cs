@@ -1,0 +1,5 @@
+public enum CameraAngle
+{
+    FrontAngle,
+    BackAngle
+}

@@ -1,0 +1,5 @@
+public enum DialoguerTextPhaseType
+{
+    Text,
+    BranchedText
+}

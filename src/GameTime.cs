@@ -1,0 +1,1 @@
+public enum GameTime { None, Day, Night }

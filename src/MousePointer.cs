@@ -1,0 +1,5 @@
+public enum MousePointer
+{
+    Normal,
+    Hand
+}

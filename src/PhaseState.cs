@@ -1,0 +1,3 @@
+using UnityEngine;
+
+public enum PhaseState { Inactive, Start, Action, Complete }
