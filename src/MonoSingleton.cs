@@ -13,6 +13,7 @@ public class MonoSingleton<T> : MonoBehaviour where T : MonoSingleton<T> {
             MonoSingleton<T>.Instance = this as T;
         } else {
             DestroyImmediate(gameObject);
+            return;
         }
 
         this.AwakeEx();

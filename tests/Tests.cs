@@ -1,6 +1,14 @@
 using UnityEngine;
 using Xunit;
 
+public class Awakened : MonoSingleton<Awakened> {
+  public static int _count;
+
+  protected override void AwakeEx() {
+    _count++;
+  }
+}
+
 public class Tests {
   [Fact]
   public void FirstPlayerMovementIsTheInstanceUntilDestroyed() {
@@ -12,6 +20,10 @@ public class Tests {
     GameObject.DestroyImmediate(first);
     Assert.Null(PlayerMovement.Instance);
     Assert.Null(GameObject.FindObjectOfType<PlayerMovement>());
+
+    new GameObject().AddComponent<Awakened>();
+    new GameObject().AddComponent<Awakened>();
+    Assert.Equal(1, Awakened._count);
   }
 
   [Fact]
