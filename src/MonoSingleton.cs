@@ -4,13 +4,13 @@ public class MonoSingleton<T> : MonoBehaviour where T : MonoSingleton<T> {
     private static T _instance;
 
     public static T Instance {
-        get { return MonoSingleton<T>._instance; }
-        set { MonoSingleton<T>._instance = value; }
+        get { return _instance; }
+        set { _instance = value; }
     }
 
     private void Awake() {
-        if (MonoSingleton<T>._instance == null) {
-            MonoSingleton<T>.Instance = this as T;
+        if (_instance == null) {
+            Instance = this as T;
         } else {
             DestroyImmediate(gameObject);
             return;
@@ -21,8 +21,8 @@ public class MonoSingleton<T> : MonoBehaviour where T : MonoSingleton<T> {
 
     private void OnDestroy() {
         this.OnDestroyEx();
-        if (MonoSingleton<T>._instance == this) {
-            MonoSingleton<T>.Instance = null;
+        if (_instance == this) {
+            Instance = null;
         }
     }
 
